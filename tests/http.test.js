@@ -13,8 +13,10 @@ test("the screen carries the query string in its hidden inputs and links its fil
     assert.match(page, /<input id="Qval" value=12 type="hidden">/);
     assert.match(page, /<input id="Qdata" value=abc type="hidden">/);
     assert.match(page, /href="\/WebCommon\/Content\/common_style.css"/);
-    assert.match(page, /href="\/Message\/Content\/message_entry_m.css"/);
-    assert.match(page, /src="\/Message\/Scripts\/message_entry_m.js"/);
+    for (const path of ["/Message/Content/message_entry_m.css", "/Message/Scripts/message_entry_m.js", "/WebCommon/Scripts/commonscript.js"]) {
+        assert.ok(page.includes('"' + path + '"'), path);
+        await get(path);
+    }
 });
 
 test("the app's root opens the screen, without a query string the inputs have no value", async () => {
