@@ -155,7 +155,7 @@ WriteLiteral(@">
 
 WriteLiteral(" id=\"Qval\"");
 
-WriteAttribute("value", Tuple.Create(" value=", 1256), Tuple.Create("", 1280)
+WriteAttribute("value", Tuple.Create(" value=\"", 1256), Tuple.Create("\"", 1280)
 , Tuple.Create(Tuple.Create("", 1263), Tuple.Create<System.Object, System.Int32>(ViewData["Qval"]
 , 1263), false)
 );
@@ -166,7 +166,7 @@ WriteLiteral(">\r\n                <input");
 
 WriteLiteral(" id=\"Qdata\"");
 
-WriteAttribute("value", Tuple.Create(" value=", 1330), Tuple.Create("", 1355)
+WriteAttribute("value", Tuple.Create(" value=\"", 1330), Tuple.Create("\"", 1355)
 , Tuple.Create(Tuple.Create("", 1337), Tuple.Create<System.Object, System.Int32>(ViewData["Qdata"]
 , 1337), false)
 );
